@@ -20,7 +20,7 @@ namespace aalert
             random = new Random();
             sp = new System.Media.SoundPlayer();
             notify = new NotifyIcon();
-            string text = new StreamReader("setting.txt").ReadToEnd();
+            string text = File.ReadAllText("setting.txt");
             startupNum = int.Parse(text);
         }
 

@@ -75,11 +75,11 @@ namespace aalert
                 case 2:
                     if (value == 1)
                     {
-                        sp.SoundLocation = "asagishiki_ai\\2.wav";
+                        sp.SoundLocation = "asagishiki_ai/2.wav";
                     }
                     else if (value == 0)
                     {
-                        sp.SoundLocation = "asagishiki\\2.wav";
+                        sp.SoundLocation = "asagishiki/2.wav";
                     }
                     else
                     {
@@ -91,11 +91,11 @@ namespace aalert
                 case 4:
                     if (value == 1)
                     {
-                        sp.SoundLocation = "asagishiki_ai\\4.wav";
+                        sp.SoundLocation = "asagishiki_ai/4.wav";
                     }
                     else if (value == 0)
                     {
-                        sp.SoundLocation = "asagishiki\\4.wav";
+                        sp.SoundLocation = "asagishiki/4.wav";
                     }
                     else
                     {
@@ -107,11 +107,11 @@ namespace aalert
                 case 6:
                     if (value == 1)
                     {
-                        sp.SoundLocation = "asagishiki_ai\\6.wav";
+                        sp.SoundLocation = "asagishiki_ai/6.wav";
                     }
                     else if (value == 0)
                     {
-                        sp.SoundLocation = "asagishiki\\6.wav";
+                        sp.SoundLocation = "asagishiki/6.wav";
                     }
                     else
                     {
@@ -123,11 +123,11 @@ namespace aalert
                 case 12:
                     if (value == 1)
                     {
-                        sp.SoundLocation = "asagishiki_ai\\12.wav";
+                        sp.SoundLocation = "asagishiki_ai/12.wav";
                     }
                     else if (value == 0)
                     {
-                        sp.SoundLocation = "asagishiki\\12.wav";
+                        sp.SoundLocation = "asagishiki/12.wav";
                     }
                     else
                     {
@@ -138,11 +138,11 @@ namespace aalert
                 case 18:
                     if (value == 1)
                     {
-                        sp.SoundLocation = "asagishiki_ai\\18.wav";
+                        sp.SoundLocation = "asagishiki_ai/18.wav";
                     }
                     else if (value == 0)
                     {
-                        sp.SoundLocation = "asagishiki\\18.wav";
+                        sp.SoundLocation = "asagishiki/18.wav";
                     }
                     else
                     {
@@ -153,11 +153,11 @@ namespace aalert
                 case 24:
                     if (value == 1)
                     {
-                        sp.SoundLocation = "asagishiki_ai\\24.wav";
+                        sp.SoundLocation = "asagishiki_ai/24.wav";
                     }
                     else if (value == 0)
                     {
-                        sp.SoundLocation = "asagishiki\\24.wav";
+                        sp.SoundLocation = "asagishiki/24.wav";
                     }
                     else
                     {
@@ -168,11 +168,11 @@ namespace aalert
                 default:
                     if (value == 1)
                     {
-                        sp.SoundLocation = "asagishiki_ai\\aida.wav";
+                        sp.SoundLocation = "asagishiki_ai/aida.wav";
                     }
                     else if (value == 0)
                     {
-                        sp.SoundLocation = "asagishiki\\aida.wav";
+                        sp.SoundLocation = "asagishiki/aida.wav";
                     }
                     else
                     {

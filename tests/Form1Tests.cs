@@ -77,5 +77,19 @@ namespace aalert
                 Assert.Equal(setting == "1" ? Application.ExecutablePath : null, TakeRunValue());
             }
         }
+
+        [Fact]
+        public void TimerTickPlaysTheClipOfTheHoursSoFar()
+        {
+            Form1 form = Start("0");
+            MethodInfo alert = typeof(Form1).GetMethod("alert", BindingFlags.NonPublic | BindingFlags.Instance);
+            System.Media.SoundPlayer sp = (System.Media.SoundPlayer)Field(form, "sp");
+            foreach (string clip in new[] { "2", "4", "6", "aida", "aida", "12", "aida", "aida", "18", "aida", "aida", "24" })
+            {
+                alert.Invoke(form, new object[] { null, EventArgs.Empty });
+                Assert.Contains(sp.SoundLocation, new[] { "asagishiki/" + clip + ".wav", "asagishiki_ai/" + clip + ".wav" });
+                Assert.True(File.Exists(sp.SoundLocation));
+            }
+        }
     }
 }

@@ -20,6 +20,7 @@ namespace aalert
             random = new Random();
             sp = new System.Media.SoundPlayer();
             notify = new NotifyIcon();
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             string text = File.ReadAllText("setting.txt");
             startupNum = int.Parse(text);
         }
@@ -45,6 +46,12 @@ namespace aalert
 
                 RegistryKey rKey = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
                 rKey.SetValue(Application.ProductName, Application.ExecutablePath);
+                rKey.Close();
+            }
+            else
+            {
+                RegistryKey rKey = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
+                rKey.DeleteValue(Application.ProductName, false);
                 rKey.Close();
             }
             Application.ApplicationExit -= new EventHandler(saveIni);

@@ -19,7 +19,9 @@ namespace aalert
 
         static Form1 Start(string setting)
         {
-            File.WriteAllText("setting.txt", setting);
+            File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "setting.txt"), setting);
+            // Windows starts the Run key's entry in another working folder.
+            Directory.SetCurrentDirectory(Path.GetTempPath());
             return new Form1();
         }
 
@@ -53,28 +55,20 @@ namespace aalert
             form.Close();
         }
 
-        static object TakeRunValue()
-        {
-            using (RegistryKey run = Registry.CurrentUser.OpenSubKey(RunKey, true))
-            {
-                object value = run.GetValue("aalert");
-                run.DeleteValue("aalert", false);
-                return value;
-            }
-        }
-
         [Fact]
-        public void ExitEntersProgramInRunKeyOnlyWithSettingOn()
+        public void ExitEntersProgramInRunKeyWithSettingOnAndTakesItOutWithItOff()
         {
             Registry.CurrentUser.CreateSubKey(RunKey).Close();
-            // 1 first: forms that other tests loaded save on this first exit too.
+            // Forms that other tests loaded save on the first exit too, before this loop's form.
             foreach (string setting in new[] { "1", "0" })
             {
-                TakeRunValue();
                 Form1 form = Start(setting);
                 form.Load += (sender, e) => form.BeginInvoke(new Action(((ToolStripMenuItem)Field(form, "toolStripMenuItem2")).PerformClick));
                 Application.Run(form);
-                Assert.Equal(setting == "1" ? Application.ExecutablePath : null, TakeRunValue());
+                using (RegistryKey run = Registry.CurrentUser.OpenSubKey(RunKey))
+                {
+                    Assert.Equal(setting == "1" ? Application.ExecutablePath : null, run.GetValue("aalert"));
+                }
             }
         }
 

@@ -10,7 +10,7 @@ namespace aalert
     {
         private int startupNum;
         private int soundValue;
-        System.Random random;
+        Random random;
         System.Media.SoundPlayer sp;
         NotifyIcon notify;
         int totalTime;
@@ -39,7 +39,7 @@ namespace aalert
             Application.ApplicationExit += new EventHandler(saveIni);
         }
 
-        private void saveIni( object sender ,System.EventArgs e)
+        private void saveIni( object sender ,EventArgs e)
         {
             if (startupNum == 1)
             {
